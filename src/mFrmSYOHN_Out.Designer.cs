@@ -7,6 +7,126 @@ namespace MVfrmSYOHN_Out
 {
 	public partial class mFrmSYOHN_Out : System.Windows.Forms.Form
 	{
+		private DataGridView dgvBody;
+		private cntFP.mcntFP CntFP;
+		private FlowLayoutPanel pnl範囲;
+		private TextBox txt01日付From;
+		private TextBox txt01日付To;
+		private TextBox txt02時間From;
+		private TextBox txt02時間To;
+		private TextBox txt03店舗From;
+		private TextBox txt03店舗To;
+		private TextBox txt04大分類From;
+		private TextBox txt04大分類To;
+		private TextBox txt05分類From;
+		private TextBox txt05分類To;
+		private TextBox txt06部門From;
+		private TextBox txt06部門To;
+		private TextBox txt07仕入From;
+		private TextBox txt07仕入To;
+		private TextBox txt08メーカーFrom;
+		private TextBox txt08メーカーTo;
+		private TextBox txt09クラスFrom;
+		private TextBox txt09クラスTo;
+		private TextBox txt10商品From;
+		private TextBox txt10商品To;
+		private TextBox txt11担当From;
+		private TextBox txt11担当To;
+		private TextBox txt12顧客From;
+		private TextBox txt12顧客To;
+		private TextBox txt13客層From;
+		private TextBox txt13客層To;
+		private TextBox txt14酒級From;
+		private TextBox txt14酒級To;
+		private TextBox txt15レジ番号From;
+		private TextBox txt15レジ番号To;
+		private TextBox txt16棚番号From;
+		private TextBox txt16棚番号To;
+		private TextBox txt17端末番号From;
+		private TextBox txt17端末番号To;
+		private TextBox txt18区分From;
+		private TextBox txt18区分To;
+		private TextBox txt19振替区分From;
+		private TextBox txt19振替区分To;
+		private TextBox txt23移動先店舗From;
+		private TextBox txt23移動先店舗To;
+
+		private void InitializeComponent()
+		{
+			this.dgvBody = new DataGridView();
+			this.CntFP = new cntFP.mcntFP();
+			this.pnl範囲 = new FlowLayoutPanel();
+			this.SuspendLayout();
+
+			sub範囲_Add(1, "日付", out txt01日付From, out txt01日付To, null, null, txt01日付From_KeyDown);
+			sub範囲_Add(2, "時間", out txt02時間From, out txt02時間To, null, null, txt02時間From_KeyDown);
+			sub範囲_Add(3, "店舗", out txt03店舗From, out txt03店舗To, txt03店舗From_DoubleClick, txt03店舗To_DoubleClick, txt03店舗From_KeyDown);
+			sub範囲_Add(4, "大分類", out txt04大分類From, out txt04大分類To, txt04大分類From_DoubleClick, txt04大分類To_DoubleClick, txt04大分類From_KeyDown);
+			sub範囲_Add(5, "分類", out txt05分類From, out txt05分類To, txt05分類From_DoubleClick, txt05分類To_DoubleClick, txt05分類From_KeyDown);
+			sub範囲_Add(6, "部門", out txt06部門From, out txt06部門To, txt06部門From_DoubleClick, txt06部門To_DoubleClick, txt06部門From_KeyDown);
+			sub範囲_Add(7, "仕入", out txt07仕入From, out txt07仕入To, txt07仕入From_DoubleClick, txt07仕入To_DoubleClick, txt07仕入From_KeyDown);
+			sub範囲_Add(8, "メーカー", out txt08メーカーFrom, out txt08メーカーTo, txt08メーカーFrom_DoubleClick, txt08メーカーTo_DoubleClick, txt08メーカーFrom_KeyDown);
+			sub範囲_Add(9, "クラス", out txt09クラスFrom, out txt09クラスTo, txt09クラスFrom_DoubleClick, txt09クラスTo_DoubleClick, txt09クラスFrom_KeyDown);
+			sub範囲_Add(10, "商品", out txt10商品From, out txt10商品To, txt10商品From_DoubleClick, txt10商品To_DoubleClick, txt10商品From_KeyDown);
+			sub範囲_Add(11, "担当", out txt11担当From, out txt11担当To, txt11担当From_DoubleClick, txt11担当To_DoubleClick, txt11担当From_KeyDown);
+			sub範囲_Add(12, "顧客", out txt12顧客From, out txt12顧客To, txt12顧客From_DoubleClick, txt12顧客To_DoubleClick, txt12顧客From_KeyDown);
+			sub範囲_Add(13, "客層", out txt13客層From, out txt13客層To, null, null, txt13客層From_KeyDown);
+			sub範囲_Add(14, "酒級", out txt14酒級From, out txt14酒級To, null, null, txt14酒級From_KeyDown);
+			sub範囲_Add(15, "レジ番号", out txt15レジ番号From, out txt15レジ番号To, txt15レジ番号From_DoubleClick, txt15レジ番号To_DoubleClick, txt15レジ番号From_KeyDown);
+			sub範囲_Add(16, "棚番号", out txt16棚番号From, out txt16棚番号To, null, null, txt16棚番号From_KeyDown);
+			sub範囲_Add(17, "端末番号", out txt17端末番号From, out txt17端末番号To, null, null, txt17端末番号From_KeyDown);
+			sub範囲_Add(18, "区分", out txt18区分From, out txt18区分To, null, null, txt18区分From_KeyDown);
+			sub範囲_Add(19, "振替区分", out txt19振替区分From, out txt19振替区分To, null, null, txt19振替区分From_KeyDown);
+			sub範囲_Add(23, "移動先店舗", out txt23移動先店舗From, out txt23移動先店舗To, txt23移動先店舗From_DoubleClick, txt23移動先店舗To_DoubleClick, null);
+
+			this.pnl範囲.Dock = DockStyle.Top;
+			this.pnl範囲.AutoSize = true;
+
+			this.dgvBody.Dock = DockStyle.Fill;
+			this.dgvBody.ReadOnly = true;
+			this.dgvBody.AllowUserToAddRows = false;
+			this.dgvBody.AutoGenerateColumns = false;
+			this.dgvBody.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			this.dgvBody.CellDoubleClick += (sender, e) => subOutData_Set();
+
+			this.CntFP.Dock = DockStyle.Bottom;
+
+			this.Controls.Add(this.dgvBody);
+			this.Controls.Add(this.pnl範囲);
+			this.Controls.Add(this.CntFP);
+			this.ClientSize = new System.Drawing.Size(1000, 600);
+			this.KeyPreview = true;
+			this.Name = "mFrmSYOHN_Out";
+			this.Text = "商品マスターＣＳＶ書出し";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		/// <summary>
+		/// 範囲項目（見出し・From・To）を作る。どれもTagに項目番号を持つ
+		/// </summary>
+		private void sub範囲_Add(int intItem, string strName, out TextBox txtFrom, out TextBox txtTo, System.EventHandler evtFrom_DoubleClick, System.EventHandler evtTo_DoubleClick, KeyEventHandler evtFrom_KeyDown)
+		{
+			Label lblItem = new Label();
+			txtFrom = new TextBox();
+			txtTo = new TextBox();
+			lblItem.Name = "lbl" + intItem.ToString("00") + strName;
+			txtFrom.Name = "txt" + intItem.ToString("00") + strName + "From";
+			txtTo.Name = "txt" + intItem.ToString("00") + strName + "To";
+			lblItem.Text = strName;
+			lblItem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			lblItem.Tag = intItem;
+			txtFrom.Tag = intItem;
+			txtTo.Tag = intItem;
+			txtFrom.DoubleClick += evtFrom_DoubleClick;
+			txtTo.DoubleClick += evtTo_DoubleClick;
+			txtFrom.KeyDown += evtFrom_KeyDown;
+			txtFrom.Leave += txt範囲_Leave;
+			txtTo.Leave += txt範囲_Leave;
+			this.pnl範囲.Controls.AddRange(new Control[] { lblItem, txtFrom, txtTo });
+			this.pnl範囲.SetFlowBreak(txtTo, true);
+		}
+
 		private void subデータグリッド編集()
 		{
 			int index, i;

@@ -9,6 +9,155 @@ namespace MVfrmSYOHN_Out
 {
 	public partial class mFrmSYOHN_Out : System.Windows.Forms.Form
 	{
+		// 項目番号
+		private const int C_商品 = 10;
+		private const int C_酒級 = 14;
+		private const int C_レジ番号 = 15;
+		private const int C_区分 = 18;
+		private const int C_振替区分 = 19;
+		private const int C_伝票番号 = 20;
+		private const int C_特売 = 21;
+		private const int C_移動先店舗 = 23;
+		private const int C_年月 = 24;
+		private const int C_伝票日付 = 25;
+		private const int C_入荷日付 = 26;
+		private const int C_発注日付 = 27;
+		private const int C_商品番号 = 28;
+		private const int C_商品名 = 29;
+		private const int C_ｸﾛｽﾓｰﾙ商品ｺｰﾄﾞ = 31;
+		private const int C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ = 32;
+
+		private string mstr画面定義_File;
+		private System.Text.Encoding Shift_JIS;
+		private XmlData mXml画面定義;
+		private System.Xml.Serialization.XmlSerializer serializer;
+		private bool[] Fkey;
+		private System.Windows.Forms.Control mconCONTROL;
+		private decimal mdecRec_Cnt;
+		private decimal mdecRec_Cnt_M;
+		private decimal mdecRec_Cnt_T;
+
+		private int intTag;
+		private int mintHomeFlag;
+		private string mstrCd;
+		private string mstrNm;
+		private bool mblnChk_Cancel;
+		private bool mblnERR_On;
+		private bool mblnDataGridSet;
+
+		private string mstrSQL;
+		private string mstrSQL_Main;
+		private string mstrSQL_Where;
+		private string mstrSQL_Order;
+
+		// 商品選択として呼ばれたときの受け渡し
+		public int mintInMaster;
+		public int mintInMode;
+		public bool mblnOutFlag;
+		public long mlngOutCD;
+		public string mstrOutNM;
+
+		/// <summary>
+		/// Reads the screen definition into the globals, loads the EOS codes when the definition
+		/// asks for them, and sets up the range boxes.
+		/// </summary>
+		private void mFrm_Load(object sender, EventArgs e)
+		{
+			using (System.IO.StreamReader srXml = new System.IO.StreamReader(Application.StartupPath + mstr画面定義_File, Shift_JIS)) {
+				mXml画面定義 = (XmlData)serializer.Deserialize(srXml);
+			}
+			ModSYOHN_Out_Main.gudt項目Data = mXml画面定義.項目Data;
+			ModSYOHN_Out_Main.gbln有効 = mXml画面定義.有効;
+			ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data = mXml画面定義.帳票ヘッダ項目Data;
+			ModSYOHN_Out_Main.gintEOSCD = mXml画面定義.EOSCD;
+			ModSYOHN_Out_Main.gcntFP = CntFP;
+
+			if (ModSYOHN_Out_Main.gintEOSCD == 1) {
+				SubEOSCD_初期処理();
+			}
+			sub画面項目セット処理();
+		}
+
+		/// <summary>
+		/// Shows each item's boxes by its flags and puts this store into the store range.
+		/// </summary>
+		private void sub画面項目セット処理()
+		{
+			foreach (Control ctlItem in pnl範囲.Controls) {
+				ModSYOHN_Out_Main.udt項目Data udtItem = ModSYOHN_Out_Main.gudt項目Data[(int)ctlItem.Tag];
+				ctlItem.Visible = udtItem.mintFlag == 1 && (udtItem.mintToTxtFlag == 1 || !ctlItem.Name.EndsWith("To"));
+			}
+			txt03店舗From.Text = ModSYOHN_Out_Main.gintTenpo.ToString();
+			txt03店舗To.Text = ModSYOHN_Out_Main.gintTenpo.ToString();
+		}
+
+		/// <summary>
+		/// Lists the product master in the grid.
+		/// </summary>
+		private void FrmSYOHN_Out_Shown(object sender, EventArgs e)
+		{
+			subNewSQL_Set(C_商品);
+			ModSYOHN_Out_Main.gDBTable = ModSYOHN_Out_Main.gobjCommDB.pfcSQL_DataTable_Get(mstrSQL);
+			if (ModSYOHN_Out_Main.gintEOSCD == 1) {
+				ModSYOHN_Out_Main.gDBTable.Columns.Add("EOSCD", typeof(long));
+				foreach (DataRow drRow in ModSYOHN_Out_Main.gDBTable.Rows) {
+					drRow["EOSCD"] = ModSYOHN_Out_Main.FncEOSCD_Get(ModSYOHN_Out_Main.gintTenpo, Conversions.ToLong(drRow["CD"]));
+				}
+			}
+			subデータグリッド編集();
+			dgvBody.DataSource = ModSYOHN_Out_Main.gDBTable;
+		}
+
+		private void mFrmSYOHN_Out_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			ModSYOHN_Out_Main.gobjCommDB.psbDB_Close();
+		}
+
+		/// <summary>
+		/// Fn sets Fkey[n]; Home in a range box opens the lookup for its item.
+		/// </summary>
+		private void FrmSYOHN_Out_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24) {
+				Fkey[e.KeyCode - Keys.F1 + 1] = true;
+			} else if (e.KeyCode == Keys.Home && ActiveControl?.Tag is int intItem) {
+				subHome_Key_Down(intItem);
+			}
+		}
+
+		private void FrmMT1210_KeyUp(object sender, KeyEventArgs e)
+		{
+			subFkey_Function();
+		}
+
+		/// <summary>
+		/// F9: CSV書出し　F12: 終了. The keys are cleared before they are acted on.
+		/// </summary>
+		private void subFkey_Function()
+		{
+			bool blnF9 = Fkey[9];
+			bool blnF12 = Fkey[12];
+			Array.Clear(Fkey, 0, Fkey.Length);
+
+			if (blnF9) {
+				subＣＳＶ書出処理();
+			}
+			if (blnF12) {
+				this.Close();
+			}
+		}
+
+		/// <summary>
+		/// Leaving the box a lookup was made from puts the picked code into it.
+		/// </summary>
+		private void txt範囲_Leave(object sender, EventArgs e)
+		{
+			if (mintHomeFlag == 1) {
+				((TextBox)sender).Text = mstrCd;
+				mintHomeFlag = 0;
+			}
+		}
+
 		
 		/// <summary>
 		/// Opens the master lookup dialog for the field at intTag and, on a pick, leaves the chosen
