@@ -620,7 +620,7 @@ namespace MVfrmSYOHN_Out
             // When this item's copy flag is 1, pressing Enter or Tab in the From date copies its
             // text into the To date. Unlike the code fields, the date and time fields are copied
             // without a zero check.
-            if (ModSYOHN_Out_Main.gudt項目Data[1].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt01日付From).Text != null) {
+            if (ModSYOHN_Out_Main.gudt項目Data[1].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt01日付From).Text != "") {
                 ((System.Windows.Forms.TextBox)txt01日付To).Text = ((System.Windows.Forms.TextBox)txt01日付From).Text;
             }
         }
@@ -630,7 +630,7 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt02時間From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[2].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt02時間From).Text != null) {
+            if (ModSYOHN_Out_Main.gudt項目Data[2].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt02時間From).Text != "") {
                 ((System.Windows.Forms.TextBox)txt02時間To).Text = ((System.Windows.Forms.TextBox)txt02時間From).Text;
             }
         }
@@ -642,7 +642,7 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt03店舗From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[3].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt03店舗From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt03店舗From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[3].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt03店舗From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt03店舗From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt03店舗To).Text = ((System.Windows.Forms.TextBox)txt03店舗From).Text;
             }
         }
@@ -652,42 +652,42 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt04大分類From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[4].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt04大分類From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt04大分類From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[4].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt04大分類From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt04大分類From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt04大分類To).Text = ((System.Windows.Forms.TextBox)txt04大分類From).Text;
             }
         }
 
         private void txt05分類From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[5].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt05分類From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt05分類From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[5].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt05分類From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt05分類From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt05分類To).Text = ((System.Windows.Forms.TextBox)txt05分類From).Text;
             }
         }
 
         private void txt06部門From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[6].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt06部門From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt06部門From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[6].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt06部門From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt06部門From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt06部門To).Text = ((System.Windows.Forms.TextBox)txt06部門From).Text;
             }
         }
 
         private void txt07仕入From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[7].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt07仕入From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt07仕入From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[7].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt07仕入From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt07仕入From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt07仕入To).Text = ((System.Windows.Forms.TextBox)txt07仕入From).Text;
             }
         }
 
         private void txt08メーカーFrom_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[8].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt08メーカーFrom).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[8].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt08メーカーFrom).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt08メーカーTo).Text = ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text;
             }
         }
 
         private void txt09クラスFrom_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[9].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt09クラスFrom).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt09クラスFrom).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[9].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt09クラスFrom).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt09クラスFrom).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt09クラスTo).Text = ((System.Windows.Forms.TextBox)txt09クラスFrom).Text;
             }
         }
@@ -698,7 +698,7 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt10商品From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[C_商品].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt10商品From).Text != null && Conversions.ToLong(((System.Windows.Forms.TextBox)txt10商品From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_商品].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt10商品From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt10商品From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt10商品To).Text = ((System.Windows.Forms.TextBox)txt10商品From).Text;
             }
         }
@@ -708,18 +708,18 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt11担当From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[11].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt11担当From).Text != null && Conversions.ToLong(((System.Windows.Forms.TextBox)txt11担当From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[11].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt11担当From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt11担当From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt11担当To).Text = ((System.Windows.Forms.TextBox)txt11担当From).Text;
             }
         }
 
         /// <summary>
-        /// The customer code is parsed as a long. Empty or non-numeric text throws rather than
-        /// being treated as zero.
+        /// The customer code is parsed as a long. Empty text copies nothing; non-numeric text
+        /// throws rather than being treated as zero.
         /// </summary>
         private void txt12顧客From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[12].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt12顧客From).Text != null && Conversions.ToLong(((System.Windows.Forms.TextBox)txt12顧客From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[12].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt12顧客From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt12顧客From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt12顧客To).Text = ((System.Windows.Forms.TextBox)txt12顧客From).Text;
             }
         }
@@ -729,7 +729,7 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt13客層From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[13].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt13客層From).Text != null && Conversions.ToLong(((System.Windows.Forms.TextBox)txt13客層From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[13].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt13客層From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt13客層From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt13客層To).Text = ((System.Windows.Forms.TextBox)txt13客層From).Text;
             }
         }
@@ -740,7 +740,7 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt14酒級From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[C_酒級].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt14酒級From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt14酒級From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_酒級].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt14酒級From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt14酒級From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt14酒級To).Text = ((System.Windows.Forms.TextBox)txt14酒級From).Text;
             }
         }
@@ -748,7 +748,7 @@ namespace MVfrmSYOHN_Out
         private void txt15レジ番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The register number copies only a nonzero integer From value.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_レジ番号].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt15レジ番号From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt15レジ番号From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_レジ番号].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt15レジ番号From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt15レジ番号From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt15レジ番号To).Text = ((System.Windows.Forms.TextBox)txt15レジ番号From).Text;
             }
         }
@@ -756,7 +756,7 @@ namespace MVfrmSYOHN_Out
         private void txt16棚番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The shelf number follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[16].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt16棚番号From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt16棚番号From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[16].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt16棚番号From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt16棚番号From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt16棚番号To).Text = ((System.Windows.Forms.TextBox)txt16棚番号From).Text;
             }
         }
@@ -764,7 +764,7 @@ namespace MVfrmSYOHN_Out
         private void txt17端末番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The terminal number follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[17].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt17端末番号From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt17端末番号From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[17].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt17端末番号From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt17端末番号From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt17端末番号To).Text = ((System.Windows.Forms.TextBox)txt17端末番号From).Text;
             }
         }
@@ -772,7 +772,7 @@ namespace MVfrmSYOHN_Out
         private void txt18区分From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The category range follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt18区分From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt18区分From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt18区分From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt18区分From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt18区分To).Text = ((System.Windows.Forms.TextBox)txt18区分From).Text;
             }
         }
@@ -781,7 +781,7 @@ namespace MVfrmSYOHN_Out
         {
             // The transfer category range follows the same integer, nonzero rule. A From value of
             // 0 leaves the To field as it was.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_振替区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt19振替区分From).Text != null && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt19振替区分From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_振替区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt19振替区分From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt19振替区分From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt19振替区分To).Text = ((System.Windows.Forms.TextBox)txt19振替区分From).Text;
             }
         }
