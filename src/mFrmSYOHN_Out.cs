@@ -361,7 +361,7 @@ namespace MVfrmSYOHN_Out
 		
 		/// <summary>
 		/// Returns the current grid row only for the product master. Cell 0 must convert to long,
-		/// and cell 1 must not be null. In mode 0 the form closes after the pick.
+		/// and the NM cell must not be null. In mode 0 the form closes after the pick.
 		/// </summary>
 		private void subOutData_Set()
 		{
@@ -370,7 +370,7 @@ namespace MVfrmSYOHN_Out
 				// 商品コード
 				mlngOutCD = Conversions.ToLong(dgvBody.CurrentRow.Cells[0].Value);
 				// 商品名称
-				mstrOutNM = dgvBody.CurrentRow.Cells[1].Value.ToString();
+				mstrOutNM = dgvBody.CurrentRow.Cells["NM"].Value.ToString();
 				if (mintInMode == 0) {
 					this.Close();
 				}
