@@ -96,7 +96,6 @@ namespace MVfrmSYOHN_Out
 			this.Controls.Add(this.CntFP);
 			this.ClientSize = new System.Drawing.Size(1000, 600);
 			this.KeyPreview = true;
-			this.Name = "mFrmSYOHN_Out";
 			this.Text = "商品マスターＣＳＶ書出し";
 			this.ResumeLayout(false);
 			this.PerformLayout();

@@ -42,7 +42,6 @@ namespace frmMASTER_GET
 			this.KeyDown += mfrmMASTER_GET_KeyDown;
 			this.VisibleChanged += mfrmMASTER_GET_VisibleChanged;
 			this.Text = "マスター参照";
-			this.StartPosition = FormStartPosition.CenterParent;
 		}
 
 		/// <summary>
