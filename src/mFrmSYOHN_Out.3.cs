@@ -273,8 +273,10 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 38:
-                            _ = ModSYOHN_Out_Main.gbln有効[44];
-                            buf = "NVL(S.DKINS1,  0.0) AS DKINS2 ";
+                            if (ModSYOHN_Out_Main.gbln有効[44]) {
+                                buf = "NVL(S.DKINS1,  0.0) AS DKINS2 ";
+                            }
+
                             break;
                     case 39:
                             // 原価単価
