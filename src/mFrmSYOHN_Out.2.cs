@@ -581,9 +581,8 @@ namespace MVfrmSYOHN_Out
 
                     break;
 
-                // HINKUBN1 and HINKUBN2 share index 69, so one option controls both.
                 case "HINKUBN1":
-                    if (ModSYOHN_Out_Main.gbln有効[69] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[68] == true)
                     {
                         return true;
                     }

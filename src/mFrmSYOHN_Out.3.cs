@@ -450,7 +450,7 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 65:
-                            if (ModSYOHN_Out_Main.gbln有効[69]) {
+                            if (ModSYOHN_Out_Main.gbln有効[68]) {
                                 buf = "NVL(S.HINKUBN1,  0) AS HINKUBN1 ";
                             }
 

@@ -1176,7 +1176,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "HINKUBN1")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[69])
+					if (ModSYOHN_Out_Main.gbln有効[68])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "HINKUBN1";

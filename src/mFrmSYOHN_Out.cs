@@ -583,9 +583,8 @@ namespace MVfrmSYOHN_Out
 		
 		/// <summary>
 		/// Maps a CSV column number (1 to 79) to its index in gbln有効. The order is not sequential,
-		/// and some columns share a flag: 24 to 26 use 32, 35 to 37 use 41, 42 to 44 use 46, and 69
-		/// and 70 use 69. Any column number not listed returns false. An index past the end of the
-		/// array throws.
+		/// and some columns share a flag: 24 to 26 use 32, 35 to 37 use 41, 42 to 44 use 46. Any
+		/// column number not listed returns false. An index past the end of the array throws.
 		/// </summary>
 		private bool fnc有効Flag判定(int intCol)
 		{
@@ -933,7 +932,7 @@ namespace MVfrmSYOHN_Out
 					}
 					break;
 				case 69:
-					if (ModSYOHN_Out_Main.gbln有効[69]) {
+					if (ModSYOHN_Out_Main.gbln有効[68]) {
 						fnc有効Flag判定 = true;
 					}
 					break;
