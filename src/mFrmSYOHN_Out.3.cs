@@ -561,14 +561,14 @@ namespace MVfrmSYOHN_Out
                     mstrSQL_Main += "      ,SIIRE S3, EOSCD E3\r\n";
                 }
 
-                // The outer-join conditions for each selected supplier group follow. The
-                // deleted-date filter closes the clause.
-                mstrSQL_Main += "  WHERE \r\n";
+                // Only rows with DELDATE = 0 are exported, which leaves out products carrying a
+                // deletion date. The outer-join conditions for each selected supplier group follow.
+                mstrSQL_Main += "  WHERE S.DELDATE = 0 \r\n";
                 if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ]) {
                     // The Oracle (+) marks the supplier side as optional. A product with no
                     // supplier, or no EOS code, is still exported, and NVL fills its supplier
                     // columns with 0 or a space.
-                    mstrSQL_Main += "       S1.KAISYA(+) = S.KAISYA\r\n";
+                    mstrSQL_Main += "   AND S1.KAISYA(+) = S.KAISYA\r\n";
                     mstrSQL_Main += "   AND S1.CD(+) = S.SIIRE\r\n";
                     // The EOS code is keyed by company, store, supplier and product. The product
                     // code S.CD is matched against the JAN column. All four conditions must stay,
@@ -599,9 +599,6 @@ namespace MVfrmSYOHN_Out
                     mstrSQL_Main += "   AND E3.JAN(+) = S.CD\r\n";
                 }
 
-                // Only rows with DELDATE = 0 are exported, which leaves out products carrying a
-                // deletion date.
-                mstrSQL_Main += "   AND S.DELDATE = 0 \r\n";
                 // The sort uses the first selected column by position. It is whichever field the
                 // user ticked first in slot order, not a fixed key.
                 mstrSQL_Order = "  ORDER BY 1 ";

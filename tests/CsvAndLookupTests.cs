@@ -14,6 +14,8 @@ namespace MVfrmSYOHN_Out.Tests
 		public void Csv_holds_title_header_and_one_line_a_row_with_its_EOS_code()
 		{
 			using (var frm = Start()) {
+				ModSYOHN_Out_Main.gbln有効[69] = false;
+				Call(frm, "FrmSYOHN_Out_Shown", null, null);
 				string strFile = Path.Combine(Path.GetTempPath(), "syohn_test.csv");
 				ModSYOHN_Out_Main.gobjCommDB.mstrCSV_Write_File_Name = strFile;
 				Assert.True((bool)Call(frm, "fncCSV_Write_Head"));
@@ -27,6 +29,8 @@ namespace MVfrmSYOHN_Out.Tests
 				Assert.StartsWith("商品ｺｰﾄﾞ,商品改廃ｺｰﾄﾞ,EOSCD ,商品名,", strLines[1]);
 				Assert.StartsWith("101,1,5001,りんご,", strLines[2]);
 				Assert.StartsWith("201,3,0,牛乳,", strLines[4]);
+				Assert.Contains(",荷姿単位区分１,", strLines[1]);
+				Assert.DoesNotContain("荷姿単位区分２", strLines[1]);
 				Assert.Equal(strLines[1].Split(',').Length, strLines[2].Split(',').Length);
 			}
 		}

@@ -82,6 +82,16 @@ namespace MVfrmSYOHN_Out.Tests
 
 				var dgvBody = Get<DataGridView>(frm, "dgvBody");
 				Assert.Equal(new[] { "CD", "SCD", "EOSCD", "NM" }, dgvBody.Columns.Cast<DataGridViewColumn>().Take(4).Select(c => c.Name));
+
+				// without supplier 1 the list still runs, and each column follows its own flag
+				ModSYOHN_Out_Main.gbln有効[32] = ModSYOHN_Out_Main.gbln有効[44] = ModSYOHN_Out_Main.gbln有効[69] = false;
+				Call(frm, "FrmSYOHN_Out_Shown", null, null);
+				var strCols = ModSYOHN_Out_Main.gDBTable.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
+				Assert.Equal(3, ModSYOHN_Out_Main.gDBTable.Rows.Count);
+				Assert.DoesNotContain("SIIRE1", strCols);
+				Assert.DoesNotContain("DKINS2", strCols);
+				Assert.Contains("HINKUBN1", strCols);
+				Assert.DoesNotContain("HINKUBN2", strCols);
 			}
 		}
 
