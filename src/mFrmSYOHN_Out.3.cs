@@ -635,111 +635,110 @@ namespace MVfrmSYOHN_Out
         }
 
         /// <summary>
-        /// For numeric code ranges the From value is parsed first, and a value of 0 is not copied,
-        /// so To keeps what it had. Text that is not a number makes Conversions.ToInteger throw
-        /// before anything is copied.
+        /// For numeric code ranges the From value is read with Conversion.Val first, and a value of 0
+        /// is not copied, so To keeps what it had. Text that is not a number reads as 0.
         /// </summary>
         private void txt03店舗From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[3].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt03店舗From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt03店舗From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[3].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt03店舗From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt03店舗From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt03店舗To).Text = ((System.Windows.Forms.TextBox)txt03店舗From).Text;
             }
         }
         /// <summary>
         /// Same rule as the store range: copy on Enter or Tab when the flag is 1 and the From value
-        /// parses to a nonzero integer.
+        /// reads as a nonzero number.
         /// </summary>
         private void txt04大分類From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[4].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt04大分類From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt04大分類From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[4].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt04大分類From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt04大分類From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt04大分類To).Text = ((System.Windows.Forms.TextBox)txt04大分類From).Text;
             }
         }
 
         private void txt05分類From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[5].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt05分類From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt05分類From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[5].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt05分類From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt05分類From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt05分類To).Text = ((System.Windows.Forms.TextBox)txt05分類From).Text;
             }
         }
 
         private void txt06部門From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[6].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt06部門From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt06部門From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[6].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt06部門From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt06部門From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt06部門To).Text = ((System.Windows.Forms.TextBox)txt06部門From).Text;
             }
         }
 
         private void txt07仕入From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[7].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt07仕入From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt07仕入From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[7].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt07仕入From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt07仕入From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt07仕入To).Text = ((System.Windows.Forms.TextBox)txt07仕入From).Text;
             }
         }
 
         private void txt08メーカーFrom_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[8].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt08メーカーFrom).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[8].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt08メーカーFrom).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt08メーカーTo).Text = ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text;
             }
         }
 
         private void txt09クラスFrom_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[9].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt09クラスFrom).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt09クラスFrom).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[9].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt09クラスFrom).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt09クラスFrom).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt09クラスTo).Text = ((System.Windows.Forms.TextBox)txt09クラスFrom).Text;
             }
         }
 
         /// <summary>
-        /// The product code is parsed with ToLong because its values may go beyond the int range.
-        /// The zero test is then done as a long.
+        /// The product code follows the same rule. Val reads it as a double, so values beyond the
+        /// int range are read too.
         /// </summary>
         private void txt10商品From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[C_商品].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt10商品From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt10商品From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_商品].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt10商品From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt10商品From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt10商品To).Text = ((System.Windows.Forms.TextBox)txt10商品From).Text;
             }
         }
 
         /// <summary>
-        /// The staff code is also parsed as a long before the zero check.
+        /// The staff code follows the same rule.
         /// </summary>
         private void txt11担当From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[11].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt11担当From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt11担当From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[11].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt11担当From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt11担当From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt11担当To).Text = ((System.Windows.Forms.TextBox)txt11担当From).Text;
             }
         }
 
         /// <summary>
-        /// The customer code is parsed as a long. Empty text copies nothing; non-numeric text
-        /// throws rather than being treated as zero.
+        /// The customer code follows the same rule. Empty text copies nothing, and neither does
+        /// non-numeric text, which reads as zero.
         /// </summary>
         private void txt12顧客From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[12].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt12顧客From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt12顧客From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[12].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt12顧客From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt12顧客From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt12顧客To).Text = ((System.Windows.Forms.TextBox)txt12顧客From).Text;
             }
         }
 
         /// <summary>
-        /// The customer segment is parsed as a long, like the other wide codes.
+        /// The customer segment follows the same rule.
         /// </summary>
         private void txt13客層From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[13].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt13客層From).Text != "" && Conversions.ToLong(((System.Windows.Forms.TextBox)txt13客層From).Text) != 0L) {
+            if (ModSYOHN_Out_Main.gudt項目Data[13].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt13客層From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt13客層From).Text) != 0L) {
                 ((System.Windows.Forms.TextBox)txt13客層To).Text = ((System.Windows.Forms.TextBox)txt13客層From).Text;
             }
         }
 
         /// <summary>
-        /// This range and the ones after it go back to integer parsing. Their flag is read by the
+        /// This range and the ones after it follow the same rule. Their flag is read by the
         /// named constant, not the literal index.
         /// </summary>
         private void txt14酒級From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[C_酒級].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt14酒級From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt14酒級From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_酒級].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt14酒級From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt14酒級From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt14酒級To).Text = ((System.Windows.Forms.TextBox)txt14酒級From).Text;
             }
         }
@@ -747,7 +746,7 @@ namespace MVfrmSYOHN_Out
         private void txt15レジ番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The register number copies only a nonzero integer From value.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_レジ番号].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt15レジ番号From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt15レジ番号From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_レジ番号].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt15レジ番号From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt15レジ番号From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt15レジ番号To).Text = ((System.Windows.Forms.TextBox)txt15レジ番号From).Text;
             }
         }
@@ -755,7 +754,7 @@ namespace MVfrmSYOHN_Out
         private void txt16棚番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The shelf number follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[16].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt16棚番号From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt16棚番号From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[16].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt16棚番号From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt16棚番号From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt16棚番号To).Text = ((System.Windows.Forms.TextBox)txt16棚番号From).Text;
             }
         }
@@ -763,7 +762,7 @@ namespace MVfrmSYOHN_Out
         private void txt17端末番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The terminal number follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[17].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt17端末番号From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt17端末番号From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[17].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt17端末番号From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt17端末番号From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt17端末番号To).Text = ((System.Windows.Forms.TextBox)txt17端末番号From).Text;
             }
         }
@@ -771,7 +770,7 @@ namespace MVfrmSYOHN_Out
         private void txt18区分From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The category range follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt18区分From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt18区分From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt18区分From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt18区分From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt18区分To).Text = ((System.Windows.Forms.TextBox)txt18区分From).Text;
             }
         }
@@ -780,7 +779,7 @@ namespace MVfrmSYOHN_Out
         {
             // The transfer category range follows the same integer, nonzero rule. A From value of
             // 0 leaves the To field as it was.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_振替区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt19振替区分From).Text != "" && Conversions.ToInteger(((System.Windows.Forms.TextBox)txt19振替区分From).Text) != 0) {
+            if (ModSYOHN_Out_Main.gudt項目Data[C_振替区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt19振替区分From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt19振替区分From).Text) != 0) {
                 ((System.Windows.Forms.TextBox)txt19振替区分To).Text = ((System.Windows.Forms.TextBox)txt19振替区分From).Text;
             }
         }

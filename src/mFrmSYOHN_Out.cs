@@ -178,29 +178,29 @@ namespace MVfrmSYOHN_Out
 			// For lookup 4 or 10, the dialog's first condition is limited to the store range, but
 			// only when item 3 is in use. With a To box, the range is passed only when the From
 			// and To texts of that field match; without one, From is used for both ends.
-			// Conversions.ToLong throws if the store text is not numeric.
+			// Store text that is not a number reads as 0.
 			if (intSetTag == 4) {
 				if (ModSYOHN_Out_Main.gudt項目Data[3].mintFlag == 1) {
 					if (ModSYOHN_Out_Main.gudt項目Data[3].mintToTxtFlag == 1) {
 						if (Operators.CompareString(txt15レジ番号From.Text, txt15レジ番号To.Text, false) == 0) {
-							frmMs_Get_Obj.mlngInCond1_From = Conversions.ToLong(txt03店舗From.Text);
-							frmMs_Get_Obj.mlngInCond1_To = Conversions.ToLong(txt03店舗To.Text);
+							frmMs_Get_Obj.mlngInCond1_From = (long)Conversion.Val(txt03店舗From.Text);
+							frmMs_Get_Obj.mlngInCond1_To = (long)Conversion.Val(txt03店舗To.Text);
 						}
 					} else {
-						frmMs_Get_Obj.mlngInCond1_From = Conversions.ToLong(txt03店舗From.Text);
-						frmMs_Get_Obj.mlngInCond1_To = Conversions.ToLong(txt03店舗From.Text);
+						frmMs_Get_Obj.mlngInCond1_From = (long)Conversion.Val(txt03店舗From.Text);
+						frmMs_Get_Obj.mlngInCond1_To = (long)Conversion.Val(txt03店舗From.Text);
 					}
 				}
 			} else if (intSetTag == 10) {
 				if (ModSYOHN_Out_Main.gudt項目Data[3].mintFlag == 1) {
 					if (ModSYOHN_Out_Main.gudt項目Data[3].mintToTxtFlag == 1) {
 						if (Operators.CompareString(txt10商品From.Text, txt10商品To.Text, false) == 0) {
-							frmMs_Get_Obj.mlngInCond1_From = Conversions.ToLong(txt03店舗From.Text);
-							frmMs_Get_Obj.mlngInCond1_To = Conversions.ToLong(txt03店舗To.Text);
+							frmMs_Get_Obj.mlngInCond1_From = (long)Conversion.Val(txt03店舗From.Text);
+							frmMs_Get_Obj.mlngInCond1_To = (long)Conversion.Val(txt03店舗To.Text);
 						}
 					} else {
-						frmMs_Get_Obj.mlngInCond1_From = Conversions.ToLong(txt03店舗From.Text);
-						frmMs_Get_Obj.mlngInCond1_To = Conversions.ToLong(txt03店舗From.Text);
+						frmMs_Get_Obj.mlngInCond1_From = (long)Conversion.Val(txt03店舗From.Text);
+						frmMs_Get_Obj.mlngInCond1_To = (long)Conversion.Val(txt03店舗From.Text);
 					}
 				}
 			} else {

@@ -62,6 +62,10 @@ namespace MVfrmSYOHN_Out.Tests
 				Assert.Equal(new[] { "りんご", "緑茶" }, Listed(frm, 10));
 				Assert.Equal(new[] { "本店", "駅前店", "港店" }, Listed(frm, 3));
 
+				// store text that is not a number sets no range
+				Get<TextBox>(frm, "txt03店舗From").Text = Get<TextBox>(frm, "txt03店舗To").Text = "x";
+				Assert.Equal(3, Listed(frm, 10).Count);
+
 				// the store lookup cleared the range, and a hidden store item sets none
 				ModSYOHN_Out_Main.gudt項目Data[3].mintFlag = 0;
 				Assert.Equal(3, Listed(frm, 15).Count);

@@ -48,6 +48,10 @@ namespace MVfrmSYOHN_Out.Tests
 				Key(txtFrom, Keys.Return);
 				Assert.Equal("12", txtTo.Text);
 
+				txtFrom.Text = "abc";
+				Key(txtFrom, Keys.Return);
+				Assert.Equal("12", txtTo.Text);
+
 				ModSYOHN_Out_Main.gudt項目Data[3].mintCopyFlag = 0;
 				txtFrom.Text = "7";
 				Key(txtFrom, Keys.Return);
