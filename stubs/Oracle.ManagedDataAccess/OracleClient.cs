@@ -86,7 +86,6 @@ namespace Oracle.ManagedDataAccess.Client
 			if (joins == "")
 				return sql;
 			sql = Regex.Replace(sql, @"\bAND\s+" + Condition + @"\s*", "");
-			sql = Regex.Replace(sql, Condition + @"\s*(\bAND\s+)?", "");
 			return new Regex(@"\bWHERE\b").Replace(sql, joins + "WHERE", 1);
 		}
 	}
