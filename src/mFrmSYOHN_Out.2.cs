@@ -67,11 +67,8 @@ namespace MVfrmSYOHN_Out
 
                     break;
 
-                // Some cases use named C_ constants instead of literal indexes. The two kinds of
-                // index share one array, so a constant must not take the same slot as a literal
-                // that belongs to another option.
                 case "CLASS": // ｸﾗｽｺｰﾄﾞ
-                    if (ModSYOHN_Out_Main.gbln有効[C_商品] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[10] == true)
                     {
                         return true;
                     }
@@ -103,7 +100,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "IDKIN": // 値入金額
-                    if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ商品ｺｰﾄﾞ] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[31] == true)
                     {
                         return true;
                     }
@@ -111,7 +108,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "URITAX": // 売上税区分
-                    if (ModSYOHN_Out_Main.gbln有効[C_レジ番号] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[15] == true)
                     {
                         return true;
                     }
@@ -135,7 +132,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "SETKUB":  // 商品区分
-                    if (ModSYOHN_Out_Main.gbln有効[C_区分] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[18] == true)
                     {
                         return true;
                     }
@@ -151,7 +148,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "TANABAN": // 棚番
-                    if (ModSYOHN_Out_Main.gbln有効[C_移動先店舗] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[23] == true)
                     {
                         return true;
                     }
@@ -159,7 +156,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "SYUKYU": // 出荷単位
-                    if (ModSYOHN_Out_Main.gbln有効[C_伝票日付] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[25] == true)
                     {
                         return true;
                     }
@@ -167,7 +164,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "DOSUU": // 入数
-                    if (ModSYOHN_Out_Main.gbln有効[C_入荷日付] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[26] == true)
                     {
                         return true;
                     }
@@ -175,7 +172,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "YOURYOU": // 発注単位数
-                    if (ModSYOHN_Out_Main.gbln有効[C_発注日付] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[27] == true)
                     {
                         return true;
                     }
@@ -183,7 +180,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "IRISUU": // 販売単位数
-                    if (ModSYOHN_Out_Main.gbln有効[C_商品番号] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[28] == true)
                     {
                         return true;
                     }
@@ -191,7 +188,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "TANI":  // 単位ｺｰﾄﾞ
-                    if (ModSYOHN_Out_Main.gbln有効[C_商品名] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[29] == true)
                     {
                         return true;
                     }
@@ -199,7 +196,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "TANTO": // 商品担当者ｺｰﾄﾞ
-                    if (ModSYOHN_Out_Main.gbln有効[C_年月] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[24] == true)
                     {
                         return true;
                     }
@@ -218,7 +215,7 @@ namespace MVfrmSYOHN_Out
                 // supplier name and ordering code for attribute 1 are exported together or not at
                 // all. Changing one of these indexes without the others splits the group.
                 case "SIIRE1": // 仕入先(属性1)ｺｰﾄﾞ
-                    if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[32] == true)
                     {
                         return true;
                     }
@@ -226,7 +223,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "SIIRENM1": // 仕入先(属性1)名
-                    if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[32] == true)
                     {
                         return true;
                     }
@@ -234,7 +231,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "EOSCD1": // 売区ｺｰﾄﾞ(属性1)
-                    if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[32] == true)
                     {
                         return true;
                     }
@@ -438,7 +435,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "SSIZE": // ｻｲｽﾞｺｰﾄﾞ
-                    if (ModSYOHN_Out_Main.gbln有効[C_酒級] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[14] == true)
                     {
                         return true;
                     }
@@ -486,7 +483,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "NKUBN1":
-                    if (ModSYOHN_Out_Main.gbln有効[C_振替区分] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[19] == true)
                     {
                         return true;
                     }
@@ -494,7 +491,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "NKUBN2":
-                    if (ModSYOHN_Out_Main.gbln有効[C_伝票番号] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[20] == true)
                     {
                         return true;
                     }
@@ -502,7 +499,7 @@ namespace MVfrmSYOHN_Out
                     break;
 
                 case "PBAISU":
-                    if (ModSYOHN_Out_Main.gbln有効[C_特売] == true)
+                    if (ModSYOHN_Out_Main.gbln有効[21] == true)
                     {
                         return true;
                     }

@@ -73,7 +73,7 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 8:
-                            if (ModSYOHN_Out_Main.gbln有効[C_商品]) {
+                            if (ModSYOHN_Out_Main.gbln有効[10]) {
                                 buf = "NVL(S.CLASS,     0) AS CLASS ";
                             }
 
@@ -97,13 +97,13 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 12:
-                            if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ商品ｺｰﾄﾞ]) {
+                            if (ModSYOHN_Out_Main.gbln有効[31]) {
                                 buf = "NVL(S.IDKIN,   0.0) AS IDKIN ";
                             }
 
                             break;
                     case 13:
-                            if (ModSYOHN_Out_Main.gbln有効[C_レジ番号]) {
+                            if (ModSYOHN_Out_Main.gbln有効[15]) {
                                 buf = "NVL(S.URITAX,    0) AS URITAX ";
                             }
 
@@ -121,7 +121,7 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 16:
-                            if (ModSYOHN_Out_Main.gbln有効[C_区分]) {
+                            if (ModSYOHN_Out_Main.gbln有効[18]) {
                                 buf = "NVL(S.SETKUB,    0) AS SETKUB ";
                             }
 
@@ -133,43 +133,43 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 18: // 棚番
-                            if (ModSYOHN_Out_Main.gbln有効[C_移動先店舗]) {
+                            if (ModSYOHN_Out_Main.gbln有効[23]) {
                                 buf = "NVL(S.TANABAN,   0) AS TANABAN ";
                             }
 
                             break;
                     case 19: // 週休区分
-                            if (ModSYOHN_Out_Main.gbln有効[C_伝票日付]) {
+                            if (ModSYOHN_Out_Main.gbln有効[25]) {
                                 buf = "NVL(S.SYUKYU,    0) AS SYUKYU ";
                             }
 
                             break;
                     case 20:
-                            if (ModSYOHN_Out_Main.gbln有効[C_入荷日付]) {
+                            if (ModSYOHN_Out_Main.gbln有効[26]) {
                                 buf = "NVL(S.DOSUU,   0.0) AS DOSUU ";
                             }
 
                             break;
                     case 21:
-                            if (ModSYOHN_Out_Main.gbln有効[C_発注日付]) {
+                            if (ModSYOHN_Out_Main.gbln有効[27]) {
                                 buf = "NVL(S.YOURYOU, 0.0) AS YOURYOU ";
                             }
 
                             break;
                     case 22: // 入数
-                            if (ModSYOHN_Out_Main.gbln有効[C_商品番号]) {
+                            if (ModSYOHN_Out_Main.gbln有効[28]) {
                                 buf = "NVL(S.IRISUU,  0.0) AS IRISUU ";
                             }
 
                             break;
                     case 23: // 単位
-                            if (ModSYOHN_Out_Main.gbln有効[C_商品名]) {
+                            if (ModSYOHN_Out_Main.gbln有効[29]) {
                                 buf = "NVL(S.TANI,      0) AS TANI ";
                             }
 
                             break;
                     case 24: // 担当
-                            if (ModSYOHN_Out_Main.gbln有効[C_年月]) {
+                            if (ModSYOHN_Out_Main.gbln有効[24]) {
                                 buf = "NVL(S.TANTO,     0) AS TANTO ";
                             }
 
@@ -182,7 +182,7 @@ namespace MVfrmSYOHN_Out
                             break;
                     case 26:
                             // 仕入先
-                            if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ]) {
+                            if (ModSYOHN_Out_Main.gbln有効[32]) {
                                 // Turning on supplier 1 brings in three columns: the code, the
                                 // supplier name from S1 and the EOS code from E1. The same flag
                                 // adds S1/E1 to FROM and their join conditions below. These three
@@ -338,7 +338,7 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 47:
-                            if (ModSYOHN_Out_Main.gbln有効[C_酒級]) {
+                            if (ModSYOHN_Out_Main.gbln有効[14]) {
                                 buf = "NVL(S.SSIZE,   ' ') AS SSIZE ";
                             }
 
@@ -374,19 +374,19 @@ namespace MVfrmSYOHN_Out
 
                             break;
                     case 53:
-                            if (ModSYOHN_Out_Main.gbln有効[C_振替区分]) {
+                            if (ModSYOHN_Out_Main.gbln有効[19]) {
                                 buf = "NVL(S.NKUBN1,    0) AS NKUBN1 ";
                             }
 
                             break;
                     case 54:
-                            if (ModSYOHN_Out_Main.gbln有効[C_伝票番号]) {
+                            if (ModSYOHN_Out_Main.gbln有効[20]) {
                                 buf = "NVL(S.NKUBN2,    0) AS NKUBN2 ";
                             }
 
                             break;
                     case 55:
-                            if (ModSYOHN_Out_Main.gbln有効[C_特売]) {
+                            if (ModSYOHN_Out_Main.gbln有効[21]) {
                                 buf = "NVL(S.PBAISU,    0) AS PBAISU ";
                             }
 
@@ -533,9 +533,9 @@ namespace MVfrmSYOHN_Out
                     if (Operators.CompareString(buf, null, false) != 0) {
                         // The first selected column follows straight after the SELECT header.
                         // Every later one gets a leading "   , ". The choice rests on the buffer
-                        // having grown past the length C_レジ番号 compares against. Changing the
-                        // header text or that constant shifts where the first comma lands.
-                        if (mstrSQL_Main.Length > C_レジ番号) {
+                        // having grown past the 15 characters of that header. Changing the
+                        // header text shifts where the first comma lands.
+                        if (mstrSQL_Main.Length > 15) {
                             mstrSQL_Main += "   , " + buf + "\r\n";
                         }
                         else {
@@ -547,7 +547,7 @@ namespace MVfrmSYOHN_Out
                 // The product master is always the driving table S. The supplier and EOS code
                 // tables are only listed when their column group is selected.
                 mstrSQL_Main += "  FROM SYOHN S \r\n";
-                if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ]) {
+                if (ModSYOHN_Out_Main.gbln有効[32]) {
                     // Each supplier group needs its own pair of aliases, because one product row
                     // joins up to three different supplier codes.
                     mstrSQL_Main += "      ,SIIRE S1, EOSCD E1\r\n";
@@ -564,7 +564,7 @@ namespace MVfrmSYOHN_Out
                 // Only rows with DELDATE = 0 are exported, which leaves out products carrying a
                 // deletion date. The outer-join conditions for each selected supplier group follow.
                 mstrSQL_Main += "  WHERE S.DELDATE = 0 \r\n";
-                if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ]) {
+                if (ModSYOHN_Out_Main.gbln有効[32]) {
                     // The Oracle (+) marks the supplier side as optional. A product with no
                     // supplier, or no EOS code, is still exported, and NVL fills its supplier
                     // columns with 0 or a space.

@@ -235,7 +235,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "CLASS")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_商品])
+					if (ModSYOHN_Out_Main.gbln有効[10])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "CLASS";
@@ -295,7 +295,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "IDKIN")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ商品ｺｰﾄﾞ])
+					if (ModSYOHN_Out_Main.gbln有効[31])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "IDKIN";
@@ -304,14 +304,14 @@ namespace MVfrmSYOHN_Out
 						column.Width = 100;
 						column.DefaultCellStyle.Format = @"\\#,##0.00";
 
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_商品];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[10];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
 				}
 				else if (col_name == "URITAX")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_レジ番号])
+					if (ModSYOHN_Out_Main.gbln有効[15])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "URITAX";
@@ -356,7 +356,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "SETKUB")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_区分])
+					if (ModSYOHN_Out_Main.gbln有効[18])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "SETKUB";
@@ -364,7 +364,7 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 50;
 						column.DefaultCellStyle.Format = "0";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_酒級];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[14];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 					}
@@ -379,14 +379,14 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 60;
 						column.DefaultCellStyle.Format = "000";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_レジ番号];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[15];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 					}
 				}
 				else if (col_name == "TANABAN")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_移動先店舗])
+					if (ModSYOHN_Out_Main.gbln有効[23])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "TANABAN";
@@ -401,7 +401,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "SYUKYU")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_伝票日付])
+					if (ModSYOHN_Out_Main.gbln有効[25])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "SYUKYU";
@@ -416,7 +416,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "DOSUU")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_入荷日付])
+					if (ModSYOHN_Out_Main.gbln有効[26])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "DOSUU";
@@ -424,14 +424,14 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 40;
 						column.DefaultCellStyle.Format = "#0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_区分];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[18];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
 				}
 				else if (col_name == "YOURYOU")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_発注日付])
+					if (ModSYOHN_Out_Main.gbln有効[27])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "YOURYOU";
@@ -439,14 +439,14 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 60;
 						column.DefaultCellStyle.Format = "#,##0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_振替区分];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[19];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
 				}
 				else if (col_name == "IRISUU")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_商品番号])
+					if (ModSYOHN_Out_Main.gbln有効[28])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "IRISUU";
@@ -454,14 +454,14 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 60;
 						column.DefaultCellStyle.Format = "#,##0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_伝票番号];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[20];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
 				}
 				else if (col_name == "TANI")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_商品名])
+					if (ModSYOHN_Out_Main.gbln有効[29])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "TANI";
@@ -469,14 +469,14 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 60;
 						column.DefaultCellStyle.Format = "#0";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_特売];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[21];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
 				}
 				else if (col_name == "TANTO")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_年月])
+					if (ModSYOHN_Out_Main.gbln有効[24])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "TANTO";
@@ -499,14 +499,14 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 60;
 						column.DefaultCellStyle.Format = "0000";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_移動先店舗];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[23];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 					}
 				}
 				else if (col_name == "SIIRE1")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ])
+					if (ModSYOHN_Out_Main.gbln有効[32])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "SIIRE1";
@@ -514,28 +514,28 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 60;
 						column.DefaultCellStyle.Format = "000000";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_年月];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[24];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 					}
 				}
 				else if (col_name == "SIIRENM1")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ])
+					if (ModSYOHN_Out_Main.gbln有効[32])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "SIIRENM1";
 						column.DataPropertyName = "SIIRENM1";
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 120;
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_伝票日付];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[25];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 					}
 				}
 				else if (col_name == "EOSCD1")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ])
+					if (ModSYOHN_Out_Main.gbln有効[32])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "EOSCD1";
@@ -543,7 +543,7 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 100;
 						column.DefaultCellStyle.Format = "00000000000000";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_入荷日付];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[26];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 					}
@@ -558,7 +558,7 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 100;
 						column.DefaultCellStyle.Format = @"\\#,##0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_発注日付];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[27];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
@@ -573,7 +573,7 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 100;
 						column.DefaultCellStyle.Format = @"\\#,##0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_商品番号];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[28];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
@@ -588,7 +588,7 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 100;
 						column.DefaultCellStyle.Format = @"\\#,##0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_商品名];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[29];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
@@ -618,7 +618,7 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 100;
 						column.DefaultCellStyle.Format = @"\\#,##0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_ｸﾛｽﾓｰﾙ商品ｺｰﾄﾞ];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[31];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
@@ -633,7 +633,7 @@ namespace MVfrmSYOHN_Out
 						column.SortMode = DataGridViewColumnSortMode.NotSortable;
 						column.Width = 100;
 						column.DefaultCellStyle.Format = @"\\#,##0.00";
-						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ];
+						column.HeaderText = ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[32];
 						column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
 						column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 					}
@@ -906,7 +906,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "SSIZE")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_酒級])
+					if (ModSYOHN_Out_Main.gbln有効[14])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "SSIZE";
@@ -996,7 +996,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "NKUBN1")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_振替区分])
+					if (ModSYOHN_Out_Main.gbln有効[19])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "NKUBN1";
@@ -1011,7 +1011,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "NKUBN2")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_伝票番号])
+					if (ModSYOHN_Out_Main.gbln有効[20])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "NKUBN2";
@@ -1026,7 +1026,7 @@ namespace MVfrmSYOHN_Out
 				}
 				else if (col_name == "PBAISU")
 				{
-					if (ModSYOHN_Out_Main.gbln有効[C_特売])
+					if (ModSYOHN_Out_Main.gbln有効[21])
 					{
 						column = new DataGridViewTextBoxColumn();
 						column.Name = "PBAISU";

@@ -15,17 +15,7 @@ namespace MVfrmSYOHN_Out
 		private const int C_レジ番号 = 15;
 		private const int C_区分 = 18;
 		private const int C_振替区分 = 19;
-		private const int C_伝票番号 = 20;
-		private const int C_特売 = 21;
 		private const int C_移動先店舗 = 23;
-		private const int C_年月 = 24;
-		private const int C_伝票日付 = 25;
-		private const int C_入荷日付 = 26;
-		private const int C_発注日付 = 27;
-		private const int C_商品番号 = 28;
-		private const int C_商品名 = 29;
-		private const int C_ｸﾛｽﾓｰﾙ商品ｺｰﾄﾞ = 31;
-		private const int C_ｸﾛｽﾓｰﾙ属性1ｺｰﾄﾞ = 32;
 
 		private string mstr画面定義_File;
 		private System.Text.Encoding Shift_JIS;
