@@ -882,10 +882,10 @@ namespace MVfrmSYOHN_Out
         {
             DataTable dtTable = new DataTable();
             int intIndex;
-            int intsiire;
+            int intSiire;
             int intTenpo;
-            long strSyohn;
-            long strKigyou;
+            long lngSyohn;
+            long lngEOSCD;
             Object[] objKey = new Object[2];
             DataRow wrkDr;
 
@@ -905,16 +905,16 @@ namespace MVfrmSYOHN_Out
                     intTenpo = Conversions.ToInteger(wrkDr["TENPO"]);
                     // The product key is filled from the JAN column of the result, but it is
                     // stored under the name SYOHN.
-                    strSyohn = Conversions.ToLong(wrkDr["JAN"]);
-                    intsiire = Conversions.ToInteger(wrkDr["SIIRE"]);
+                    lngSyohn = Conversions.ToLong(wrkDr["JAN"]);
+                    intSiire = Conversions.ToInteger(wrkDr["SIIRE"]);
 
-                    strKigyou = Conversions.ToLong(wrkDr["EOSCD"]);
+                    lngEOSCD = Conversions.ToLong(wrkDr["EOSCD"]);
 
                     // The key values match the column types, Int32 for the store and Int64 for the
                     // product. objKey is reused on every pass, and each pass overwrites both of
                     // its slots.
                     objKey[0] = intTenpo;
-                    objKey[1] = strSyohn;
+                    objKey[1] = lngSyohn;
 
                     dtrFind = ModSYOHN_Out_Main.gdtbEOSCD.Rows.Find(objKey);
 
@@ -926,10 +926,10 @@ namespace MVfrmSYOHN_Out
                     {
                         dtrFind = ModSYOHN_Out_Main.gdtbEOSCD.NewRow();
                         dtrFind["TENPO"] = intTenpo;
-                        dtrFind["SYOHN"] = strSyohn;
-                        dtrFind["SIIRE"] = intsiire;
+                        dtrFind["SYOHN"] = lngSyohn;
+                        dtrFind["SIIRE"] = intSiire;
 
-                        dtrFind["EOSCD"] = strKigyou;
+                        dtrFind["EOSCD"] = lngEOSCD;
 
                         ModSYOHN_Out_Main.gdtbEOSCD.Rows.Add(dtrFind);
                     }

@@ -115,7 +115,7 @@ namespace MVfrmSYOHN_Out
 			}
 		}
 
-		private void FrmMT1210_KeyUp(object sender, KeyEventArgs e)
+		private void FrmSYOHN_Out_KeyUp(object sender, KeyEventArgs e)
 		{
 			subFkey_Function();
 		}
@@ -374,7 +374,7 @@ namespace MVfrmSYOHN_Out
 		{
 			Shown += new System.EventHandler(FrmSYOHN_Out_Shown);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(FrmSYOHN_Out_KeyDown);
-			this.KeyUp += new System.Windows.Forms.KeyEventHandler(FrmMT1210_KeyUp);
+			this.KeyUp += new System.Windows.Forms.KeyEventHandler(FrmSYOHN_Out_KeyUp);
 			this.Resize += new System.EventHandler(mFrmSYOHN_Out_Resize);
 			FormClosed += new FormClosedEventHandler(mFrmSYOHN_Out_FormClosed);
 			Load += new EventHandler(mFrm_Load);
@@ -462,23 +462,23 @@ namespace MVfrmSYOHN_Out
 		/// </summary>
 		private bool fncCSV_Write_Head()
 		{
-			bool fncCSV_Write_Head;
+			bool blnResult;
 			
-			string strParam4;
+			string strHead;
 
-			strParam4 = "商品マスター(SYOHN)";
-			if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, false, strParam4) == true) {
+			strHead = "商品マスター(SYOHN)";
+			if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, false, strHead) == true) {
 				if (fncCSV_Write_Title() == true) {
-					fncCSV_Write_Head = true;
+					blnResult = true;
 				} else {
-					fncCSV_Write_Head = false;
+					blnResult = false;
 				}
 			} else {
 				Interaction.MsgBox("ＣＳＶ書込みでエラーが発生しました", MsgBoxStyle.OkOnly, null);
-				fncCSV_Write_Head = false;
+				blnResult = false;
 			}
 			
-			return fncCSV_Write_Head;
+			return blnResult;
 		}
 		/// <summary>
 		/// Builds the header row from the enabled columns. The loop runs from 1 up to the length of
@@ -487,10 +487,10 @@ namespace MVfrmSYOHN_Out
 		/// </summary>
 		private bool fncCSV_Write_Title()
 		{
-			bool fncCSV_Write_Title;
+			bool blnResult;
 			int intCol;
 			
-			string strParam3 = null;
+			string strTitle = null;
 			{
 				var withBlock = ModSYOHN_Out_Main.gbln有効;
 				int BLOOP = withBlock.Length;
@@ -500,23 +500,23 @@ namespace MVfrmSYOHN_Out
 					// This lines up with data column index 2 in fncCSV_Write_Item: header
 					// positions start at 1 and data columns start at 0.
 					if (intCol == 3 && (ModSYOHN_Out_Main.gintEOSCD == 1)) {
-						strParam3 += "EOSCD" + " ,";
+						strTitle += "EOSCD" + " ,";
 					}
 					
 					if (fnc有効Flag判定(intCol)) {
 						// Every header ends with a comma, so the row always has a trailing comma.
 						// If no column is enabled and EOSCD is off, the string stays null.
-						strParam3 = strParam3 + ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[intCol] + ",";
+						strTitle = strTitle + ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[intCol] + ",";
 					}
 				}
 			}
-			if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, true, strParam3) == true) {
-				fncCSV_Write_Title = true;
+			if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, true, strTitle) == true) {
+				blnResult = true;
 			} else {
 				Interaction.MsgBox("ＣＳＶ書込みでエラーが発生しました", MsgBoxStyle.OkOnly, null);
-				fncCSV_Write_Title = false;
+				blnResult = false;
 			}
-			return fncCSV_Write_Title;
+			return blnResult;
 		}
 		/// <summary>
 		/// Writes one CSV line for each row of gDBTable and moves the progress bar on. The first
@@ -525,7 +525,7 @@ namespace MVfrmSYOHN_Out
 		/// </summary>
 		private bool fncCSV_Write_Item()
 		{
-			bool fncCSV_Write_Item;
+			bool blnResult;
 			int intColCount;
 			int intCol;
 
@@ -537,9 +537,9 @@ namespace MVfrmSYOHN_Out
 			CntFP.mcntFPintPbar[0] = ModSYOHN_Out_Main.gDBTable.Rows.Count;
 			int intPbarCount = 0;
 			CntFP.mcntFPintPbar[1] = intPbarCount;
-			fncCSV_Write_Item = true;
+			blnResult = true;
 			try {
-				foreach (DataRow dr_ローカル in ModSYOHN_Out_Main.gDBTable.Rows) {
+				foreach (DataRow drRow in ModSYOHN_Out_Main.gDBTable.Rows) {
 					intPbarCount += 1;
 					ModSYOHN_Out_Main.gcntFP.mcntFPintPbar[1] = intPbarCount;
 					ModSYOHN_Out_Main.gcntFP.cntsubFP_Disp(6);
@@ -550,25 +550,25 @@ namespace MVfrmSYOHN_Out
 							// The EOS code is looked up from the current store and the product
 							// code in column 0. It is put in before data column 2 so that it stays
 							// in line with the header.
-							strCsv出力 = strCsv出力 + Strings.Format(ModSYOHN_Out_Main.FncEOSCD_Get(ModSYOHN_Out_Main.gintTenpo, Conversions.ToLong(dr_ローカル[0])), "#0") + ",";
+							strCsv出力 = strCsv出力 + Strings.Format(ModSYOHN_Out_Main.FncEOSCD_Get(ModSYOHN_Out_Main.gintTenpo, Conversions.ToLong(drRow[0])), "#0") + ",";
 						}
 						if (fnc有効Flag判定2(intCol)) {
 							 // Values are added as they are, with no quoting, so a value that
 							 // contains a comma or a line break will shift the columns that
 							 // follow.
-							 strCsv出力 = strCsv出力 + dr_ローカル[intCol].ToString() + ",";
+							 strCsv出力 = strCsv出力 + drRow[intCol].ToString() + ",";
 						}
 					}
 					if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, true, strCsv出力) == true) {
 					} else {
 						Interaction.MsgBox("ＣＳＶ書込みでエラーが発生しました", MsgBoxStyle.OkOnly, null);
-						fncCSV_Write_Item = false;
+						blnResult = false;
 						break;
 					}
 				}
 			} finally {
 			}
-			return fncCSV_Write_Item;
+			return blnResult;
 		}
 		
 		/// <summary>
@@ -578,409 +578,409 @@ namespace MVfrmSYOHN_Out
 		/// </summary>
 		private bool fnc有効Flag判定(int intCol)
 		{
-			bool fnc有効Flag判定 = false;
+			bool blnResult = false;
 			
 			switch (intCol) {
 				case 1:
 					if (ModSYOHN_Out_Main.gbln有効[3]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 2:
 					if (ModSYOHN_Out_Main.gbln有効[4]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 3:
 					if (ModSYOHN_Out_Main.gbln有効[5]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 4:
 					if (ModSYOHN_Out_Main.gbln有効[6]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 5:
 					if (ModSYOHN_Out_Main.gbln有効[7]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 6:
 					if (ModSYOHN_Out_Main.gbln有効[10]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 7:
 					if (ModSYOHN_Out_Main.gbln有効[8]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 8:
 					if (ModSYOHN_Out_Main.gbln有効[9]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 9:
 					if (ModSYOHN_Out_Main.gbln有効[30]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 10:
 					if (ModSYOHN_Out_Main.gbln有効[31]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 11:
 					if (ModSYOHN_Out_Main.gbln有効[15]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 12:
 					if (ModSYOHN_Out_Main.gbln有効[16]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 13:
 					if (ModSYOHN_Out_Main.gbln有効[17]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 14:
 					if (ModSYOHN_Out_Main.gbln有効[18]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 15:
 					if (ModSYOHN_Out_Main.gbln有効[22]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 16:
 					if (ModSYOHN_Out_Main.gbln有効[23]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 17:
 					if (ModSYOHN_Out_Main.gbln有効[25]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 18:
 					if (ModSYOHN_Out_Main.gbln有効[26]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 19:
 					if (ModSYOHN_Out_Main.gbln有効[27]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 20:
 					if (ModSYOHN_Out_Main.gbln有効[28]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 21:
 					if (ModSYOHN_Out_Main.gbln有効[29]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 22:
 					if (ModSYOHN_Out_Main.gbln有効[24]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 23:
 					if (ModSYOHN_Out_Main.gbln有効[11]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 24:
 					if (ModSYOHN_Out_Main.gbln有効[32]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 25:
 					if (ModSYOHN_Out_Main.gbln有効[32]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 26:
 					if (ModSYOHN_Out_Main.gbln有効[32]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 27:
 					if (ModSYOHN_Out_Main.gbln有効[33]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 28:
 					if (ModSYOHN_Out_Main.gbln有効[34]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 29:
 					if (ModSYOHN_Out_Main.gbln有効[35]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 30:
 					if (ModSYOHN_Out_Main.gbln有効[36]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 31:
 					if (ModSYOHN_Out_Main.gbln有効[37]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 32:
 					if (ModSYOHN_Out_Main.gbln有効[38]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 33:
 					if (ModSYOHN_Out_Main.gbln有効[39]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 34:
 					if (ModSYOHN_Out_Main.gbln有効[40]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 35:
 					if (ModSYOHN_Out_Main.gbln有効[41]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 36:
 					if (ModSYOHN_Out_Main.gbln有効[41]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 37:
 					if (ModSYOHN_Out_Main.gbln有効[41]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 38:
 					if (ModSYOHN_Out_Main.gbln有効[42]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 39:
 					if (ModSYOHN_Out_Main.gbln有効[43]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 40:
 					if (ModSYOHN_Out_Main.gbln有効[44]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 41:
 					if (ModSYOHN_Out_Main.gbln有効[45]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 42:
 					if (ModSYOHN_Out_Main.gbln有効[46]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 43:
 					if (ModSYOHN_Out_Main.gbln有効[46]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 44:
 					if (ModSYOHN_Out_Main.gbln有効[46]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 45:
 					if (ModSYOHN_Out_Main.gbln有効[47]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 46:
 					if (ModSYOHN_Out_Main.gbln有効[48]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 47:
 					if (ModSYOHN_Out_Main.gbln有効[49]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 48:
 					if (ModSYOHN_Out_Main.gbln有効[50]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 49:
 					if (ModSYOHN_Out_Main.gbln有効[12]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 50:
 					if (ModSYOHN_Out_Main.gbln有効[13]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 51:
 					if (ModSYOHN_Out_Main.gbln有効[14]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 52:
 					if (ModSYOHN_Out_Main.gbln有効[57]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 53:
 					if (ModSYOHN_Out_Main.gbln有効[58]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 54:
 					if (ModSYOHN_Out_Main.gbln有効[59]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 55:
 					if (ModSYOHN_Out_Main.gbln有効[60]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 56:
 					if (ModSYOHN_Out_Main.gbln有効[61]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 57:
 					if (ModSYOHN_Out_Main.gbln有効[19]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 58:
 					if (ModSYOHN_Out_Main.gbln有効[20]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 59:
 					if (ModSYOHN_Out_Main.gbln有効[21]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 60:
 					if (ModSYOHN_Out_Main.gbln有効[62]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 61:
 					if (ModSYOHN_Out_Main.gbln有効[63]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 62:
 					if (ModSYOHN_Out_Main.gbln有効[64]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 63:
 					if (ModSYOHN_Out_Main.gbln有効[65]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 64:
 					if (ModSYOHN_Out_Main.gbln有効[66]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 65:
 					if (ModSYOHN_Out_Main.gbln有効[67]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 66:
 					if (ModSYOHN_Out_Main.gbln有効[51]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 67:
 					if (ModSYOHN_Out_Main.gbln有効[52]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 68:
 					if (ModSYOHN_Out_Main.gbln有効[53]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 69:
 					if (ModSYOHN_Out_Main.gbln有効[68]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 70:
 					if (ModSYOHN_Out_Main.gbln有効[69]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 71:
 					if (ModSYOHN_Out_Main.gbln有効[54]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 72:
 					if (ModSYOHN_Out_Main.gbln有効[55]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 73:
 					if (ModSYOHN_Out_Main.gbln有効[56]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 74:
 					if (ModSYOHN_Out_Main.gbln有効[73]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 75:
 					if (ModSYOHN_Out_Main.gbln有効[74]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 76:
 					if (ModSYOHN_Out_Main.gbln有効[76]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 77:
 					if (ModSYOHN_Out_Main.gbln有効[77]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 78:
 					if (ModSYOHN_Out_Main.gbln有効[78]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				case 79:
 					if (ModSYOHN_Out_Main.gbln有効[79]) {
-						fnc有効Flag判定 = true;
+						blnResult = true;
 					}
 					break;
 				default:
 					break;
 					
 			}
-			if (fnc有効Flag判定) {
+			if (blnResult) {
 				return true;
 			}
 			return false;
