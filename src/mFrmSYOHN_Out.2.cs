@@ -17,7 +17,6 @@ namespace MVfrmSYOHN_Out
             // decides whether the column goes into the export. Any column name not listed here
             // falls to default and returns false, so a column added to gDBTable is left out of the
             // export until a case is added for it.
-            bool functionReturnValue = false;
 
             string strColName;
 
@@ -670,7 +669,7 @@ namespace MVfrmSYOHN_Out
                     break;
             }
 
-            return functionReturnValue;
+            return false;
         }
 
 
@@ -849,7 +848,7 @@ namespace MVfrmSYOHN_Out
 
             //スキーマの定義
             //既に存在すれば処理終了
-            if ((ModSYOHN_Out_Main.gdtbEOSCD.Columns.Count != 0))
+            if (ModSYOHN_Out_Main.gdtbEOSCD.Columns.Count != 0)
             {
                 // gdtbEOSCD is shared through ModSYOHN_Out_Main. Returning once any column exists
                 // makes repeated calls leave the schema and its key alone. Adding the same columns
@@ -896,10 +895,10 @@ namespace MVfrmSYOHN_Out
 
             // When the query returns false, nothing is loaded and gdtbEOSCD keeps whatever rows it
             // already has.
-            if ((objEOSCD.fncSQL_DataTable_Index_Get(ref dtTable) == true))
+            if (objEOSCD.fncSQL_DataTable_Index_Get(ref dtTable) == true)
             {
                 //全件取得
-                for (intIndex = 0; (intIndex <= (dtTable.Rows.Count - 1)); intIndex++)
+                for (intIndex = 0; intIndex <= dtTable.Rows.Count - 1; intIndex++)
                 {
                     wrkDr = dtTable.Rows[intIndex];
                     intTenpo = Conversions.ToInteger(wrkDr["TENPO"]);
@@ -922,7 +921,7 @@ namespace MVfrmSYOHN_Out
                     // and pairs already cached from an earlier load, are skipped rather than
                     // overwritten, so the order of the query result decides which supplier code
                     // wins.
-                    if ((dtrFind == null))
+                    if (dtrFind == null)
                     {
                         dtrFind = ModSYOHN_Out_Main.gdtbEOSCD.NewRow();
                         dtrFind["TENPO"] = intTenpo;
@@ -935,11 +934,6 @@ namespace MVfrmSYOHN_Out
                     }
                 }
             }
-
-            // This clears only the local reference. ModSYOHN_Out_Main.gobjEOSCD still holds the
-            // object.
-            objEOSCD = null;
-
         }
     }
 }

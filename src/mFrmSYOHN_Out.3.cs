@@ -32,7 +32,7 @@ namespace MVfrmSYOHN_Out
                 // moving a column means changing the case number, and the flag index stays with
                 // its checkbox. The loop starts at 3 and stops at the last index of gbln有効. Case
                 // numbers above that bound are never reached.
-                for (int i = 3, loopTo = ModSYOHN_Out_Main.gbln有効.Length - 1; i <= loopTo; i++) {
+                for (int i = 3; i <= ModSYOHN_Out_Main.gbln有効.Length - 1; i++) {
                     // buf stays null for any slot whose flag is off, and for numbers with no case
                     // (72 to 75). Such slots add nothing to the column list.
                     string buf = null;
@@ -528,9 +528,8 @@ namespace MVfrmSYOHN_Out
                             break;
                     }
 
-                    // Operators.CompareString treats null as an empty string. So this skips only
-                    // slots where no column text was set.
-                    if (Operators.CompareString(buf, null, false) != 0) {
+                    // This skips only slots where no column text was set.
+                    if (!string.IsNullOrEmpty(buf)) {
                         // The first selected column follows straight after the SELECT header.
                         // Every later one gets a leading "   , ". The choice rests on the buffer
                         // having grown past the 15 characters of that header. Changing the
@@ -619,8 +618,8 @@ namespace MVfrmSYOHN_Out
             // When this item's copy flag is 1, pressing Enter or Tab in the From date copies its
             // text into the To date. Unlike the code fields, the date and time fields are copied
             // without a zero check.
-            if (ModSYOHN_Out_Main.gudt項目Data[1].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt01日付From).Text != "") {
-                ((System.Windows.Forms.TextBox)txt01日付To).Text = ((System.Windows.Forms.TextBox)txt01日付From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[1].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt01日付From.Text != "") {
+                txt01日付To.Text = txt01日付From.Text;
             }
         }
 
@@ -629,8 +628,8 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt02時間From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[2].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt02時間From).Text != "") {
-                ((System.Windows.Forms.TextBox)txt02時間To).Text = ((System.Windows.Forms.TextBox)txt02時間From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[2].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt02時間From.Text != "") {
+                txt02時間To.Text = txt02時間From.Text;
             }
         }
 
@@ -640,8 +639,8 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt03店舗From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[3].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt03店舗From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt03店舗From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt03店舗To).Text = ((System.Windows.Forms.TextBox)txt03店舗From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[3].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt03店舗From.Text != "" && Conversion.Val(txt03店舗From.Text) != 0) {
+                txt03店舗To.Text = txt03店舗From.Text;
             }
         }
         /// <summary>
@@ -650,43 +649,43 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt04大分類From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[4].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt04大分類From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt04大分類From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt04大分類To).Text = ((System.Windows.Forms.TextBox)txt04大分類From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[4].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt04大分類From.Text != "" && Conversion.Val(txt04大分類From.Text) != 0) {
+                txt04大分類To.Text = txt04大分類From.Text;
             }
         }
 
         private void txt05分類From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[5].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt05分類From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt05分類From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt05分類To).Text = ((System.Windows.Forms.TextBox)txt05分類From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[5].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt05分類From.Text != "" && Conversion.Val(txt05分類From.Text) != 0) {
+                txt05分類To.Text = txt05分類From.Text;
             }
         }
 
         private void txt06部門From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[6].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt06部門From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt06部門From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt06部門To).Text = ((System.Windows.Forms.TextBox)txt06部門From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[6].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt06部門From.Text != "" && Conversion.Val(txt06部門From.Text) != 0) {
+                txt06部門To.Text = txt06部門From.Text;
             }
         }
 
         private void txt07仕入From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[7].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt07仕入From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt07仕入From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt07仕入To).Text = ((System.Windows.Forms.TextBox)txt07仕入From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[7].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt07仕入From.Text != "" && Conversion.Val(txt07仕入From.Text) != 0) {
+                txt07仕入To.Text = txt07仕入From.Text;
             }
         }
 
         private void txt08メーカーFrom_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[8].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt08メーカーFrom).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt08メーカーTo).Text = ((System.Windows.Forms.TextBox)txt08メーカーFrom).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[8].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt08メーカーFrom.Text != "" && Conversion.Val(txt08メーカーFrom.Text) != 0) {
+                txt08メーカーTo.Text = txt08メーカーFrom.Text;
             }
         }
 
         private void txt09クラスFrom_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[9].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt09クラスFrom).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt09クラスFrom).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt09クラスTo).Text = ((System.Windows.Forms.TextBox)txt09クラスFrom).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[9].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt09クラスFrom.Text != "" && Conversion.Val(txt09クラスFrom.Text) != 0) {
+                txt09クラスTo.Text = txt09クラスFrom.Text;
             }
         }
 
@@ -696,8 +695,8 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt10商品From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[C_商品].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt10商品From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt10商品From).Text) != 0L) {
-                ((System.Windows.Forms.TextBox)txt10商品To).Text = ((System.Windows.Forms.TextBox)txt10商品From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[C_商品].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt10商品From.Text != "" && Conversion.Val(txt10商品From.Text) != 0L) {
+                txt10商品To.Text = txt10商品From.Text;
             }
         }
 
@@ -706,8 +705,8 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt11担当From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[11].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt11担当From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt11担当From).Text) != 0L) {
-                ((System.Windows.Forms.TextBox)txt11担当To).Text = ((System.Windows.Forms.TextBox)txt11担当From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[11].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt11担当From.Text != "" && Conversion.Val(txt11担当From.Text) != 0L) {
+                txt11担当To.Text = txt11担当From.Text;
             }
         }
 
@@ -717,8 +716,8 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt12顧客From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[12].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt12顧客From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt12顧客From).Text) != 0L) {
-                ((System.Windows.Forms.TextBox)txt12顧客To).Text = ((System.Windows.Forms.TextBox)txt12顧客From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[12].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt12顧客From.Text != "" && Conversion.Val(txt12顧客From.Text) != 0L) {
+                txt12顧客To.Text = txt12顧客From.Text;
             }
         }
 
@@ -727,8 +726,8 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt13客層From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[13].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt13客層From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt13客層From).Text) != 0L) {
-                ((System.Windows.Forms.TextBox)txt13客層To).Text = ((System.Windows.Forms.TextBox)txt13客層From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[13].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt13客層From.Text != "" && Conversion.Val(txt13客層From.Text) != 0L) {
+                txt13客層To.Text = txt13客層From.Text;
             }
         }
 
@@ -738,40 +737,40 @@ namespace MVfrmSYOHN_Out
         /// </summary>
         private void txt14酒級From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (ModSYOHN_Out_Main.gudt項目Data[C_酒級].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt14酒級From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt14酒級From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt14酒級To).Text = ((System.Windows.Forms.TextBox)txt14酒級From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[C_酒級].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt14酒級From.Text != "" && Conversion.Val(txt14酒級From.Text) != 0) {
+                txt14酒級To.Text = txt14酒級From.Text;
             }
         }
 
         private void txt15レジ番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The register number copies only a nonzero integer From value.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_レジ番号].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt15レジ番号From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt15レジ番号From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt15レジ番号To).Text = ((System.Windows.Forms.TextBox)txt15レジ番号From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[C_レジ番号].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt15レジ番号From.Text != "" && Conversion.Val(txt15レジ番号From.Text) != 0) {
+                txt15レジ番号To.Text = txt15レジ番号From.Text;
             }
         }
 
         private void txt16棚番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The shelf number follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[16].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt16棚番号From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt16棚番号From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt16棚番号To).Text = ((System.Windows.Forms.TextBox)txt16棚番号From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[16].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt16棚番号From.Text != "" && Conversion.Val(txt16棚番号From.Text) != 0) {
+                txt16棚番号To.Text = txt16棚番号From.Text;
             }
         }
 
         private void txt17端末番号From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The terminal number follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[17].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt17端末番号From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt17端末番号From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt17端末番号To).Text = ((System.Windows.Forms.TextBox)txt17端末番号From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[17].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt17端末番号From.Text != "" && Conversion.Val(txt17端末番号From.Text) != 0) {
+                txt17端末番号To.Text = txt17端末番号From.Text;
             }
         }
 
         private void txt18区分From_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // The category range follows the same integer, nonzero rule.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt18区分From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt18区分From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt18区分To).Text = ((System.Windows.Forms.TextBox)txt18区分From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[C_区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt18区分From.Text != "" && Conversion.Val(txt18区分From.Text) != 0) {
+                txt18区分To.Text = txt18区分From.Text;
             }
         }
 
@@ -779,8 +778,8 @@ namespace MVfrmSYOHN_Out
         {
             // The transfer category range follows the same integer, nonzero rule. A From value of
             // 0 leaves the To field as it was.
-            if (ModSYOHN_Out_Main.gudt項目Data[C_振替区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && ((System.Windows.Forms.TextBox)txt19振替区分From).Text != "" && Conversion.Val(((System.Windows.Forms.TextBox)txt19振替区分From).Text) != 0) {
-                ((System.Windows.Forms.TextBox)txt19振替区分To).Text = ((System.Windows.Forms.TextBox)txt19振替区分From).Text;
+            if (ModSYOHN_Out_Main.gudt項目Data[C_振替区分].mintCopyFlag == 1 && e.KeyCode == System.Windows.Forms.Keys.Return | e.KeyCode == System.Windows.Forms.Keys.Tab && txt19振替区分From.Text != "" && Conversion.Val(txt19振替区分From.Text) != 0) {
+                txt19振替区分To.Text = txt19振替区分From.Text;
             }
         }
     #endregion // 入力補助

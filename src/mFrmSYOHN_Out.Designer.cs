@@ -129,11 +129,9 @@ namespace MVfrmSYOHN_Out
 		private void subデータグリッド編集()
 		{
 			int index, i;
-			DataGridViewButtonColumn button;
-			DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
-			button = new DataGridViewButtonColumn();
+			DataGridViewTextBoxColumn column;
 
-			for (i = this.dgvBody.Columns.Count - 1; i >= 0; i += -1)
+			for (i = this.dgvBody.Columns.Count - 1; i >= 0; i--)
 				this.dgvBody.Columns.RemoveAt(i);
 
 			column = null;

@@ -172,7 +172,7 @@ namespace MVfrmSYOHN_Out
 			if (intSetTag == 4) {
 				if (ModSYOHN_Out_Main.gudt項目Data[3].mintFlag == 1) {
 					if (ModSYOHN_Out_Main.gudt項目Data[3].mintToTxtFlag == 1) {
-						if (Operators.CompareString(txt15レジ番号From.Text, txt15レジ番号To.Text, false) == 0) {
+						if (txt15レジ番号From.Text == txt15レジ番号To.Text) {
 							frmMs_Get_Obj.mlngInCond1_From = (long)Conversion.Val(txt03店舗From.Text);
 							frmMs_Get_Obj.mlngInCond1_To = (long)Conversion.Val(txt03店舗To.Text);
 						}
@@ -184,7 +184,7 @@ namespace MVfrmSYOHN_Out
 			} else if (intSetTag == 10) {
 				if (ModSYOHN_Out_Main.gudt項目Data[3].mintFlag == 1) {
 					if (ModSYOHN_Out_Main.gudt項目Data[3].mintToTxtFlag == 1) {
-						if (Operators.CompareString(txt10商品From.Text, txt10商品To.Text, false) == 0) {
+						if (txt10商品From.Text == txt10商品To.Text) {
 							frmMs_Get_Obj.mlngInCond1_From = (long)Conversion.Val(txt03店舗From.Text);
 							frmMs_Get_Obj.mlngInCond1_To = (long)Conversion.Val(txt03店舗To.Text);
 						}
@@ -309,8 +309,6 @@ namespace MVfrmSYOHN_Out
 					subFkey_Function();
 				}
 			}
-			frmMs_Get_Obj = null;
-			
 		}
 		
 		/// <summary>
@@ -491,23 +489,17 @@ namespace MVfrmSYOHN_Out
 			int intCol;
 			
 			string strTitle = null;
-			{
-				var withBlock = ModSYOHN_Out_Main.gbln有効;
-				int BLOOP = withBlock.Length;
-				for (intCol = 1; intCol <= BLOOP; intCol++) {
-
-					
-					// This lines up with data column index 2 in fncCSV_Write_Item: header
-					// positions start at 1 and data columns start at 0.
-					if (intCol == 3 && (ModSYOHN_Out_Main.gintEOSCD == 1)) {
-						strTitle += "EOSCD" + " ,";
-					}
-					
-					if (fnc有効Flag判定(intCol)) {
-						// Every header ends with a comma, so the row always has a trailing comma.
-						// If no column is enabled and EOSCD is off, the string stays null.
-						strTitle = strTitle + ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[intCol] + ",";
-					}
+			for (intCol = 1; intCol <= ModSYOHN_Out_Main.gbln有効.Length; intCol++) {
+				// This lines up with data column index 2 in fncCSV_Write_Item: header
+				// positions start at 1 and data columns start at 0.
+				if (intCol == 3 && (ModSYOHN_Out_Main.gintEOSCD == 1)) {
+					strTitle += "EOSCD" + " ,";
+				}
+				
+				if (fnc有効Flag判定(intCol)) {
+					// Every header ends with a comma, so the row always has a trailing comma.
+					// If no column is enabled and EOSCD is off, the string stays null.
+					strTitle = strTitle + ModSYOHN_Out_Main.gstr帳票ヘッダ項目Data[intCol] + ",";
 				}
 			}
 			if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, true, strTitle) == true) {
@@ -538,35 +530,31 @@ namespace MVfrmSYOHN_Out
 			int intPbarCount = 0;
 			CntFP.mcntFPintPbar[1] = intPbarCount;
 			blnResult = true;
-			try {
-				foreach (DataRow drRow in ModSYOHN_Out_Main.gDBTable.Rows) {
-					intPbarCount += 1;
-					ModSYOHN_Out_Main.gcntFP.mcntFPintPbar[1] = intPbarCount;
-					ModSYOHN_Out_Main.gcntFP.cntsubFP_Disp(6);
-					
-					strCsv出力 = "";
-					for (intCol = 0; intCol <= intColCount - 1; intCol++) {
-						if (intCol == 2 && (ModSYOHN_Out_Main.gintEOSCD == 1)) {
-							// The EOS code is looked up from the current store and the product
-							// code in column 0. It is put in before data column 2 so that it stays
-							// in line with the header.
-							strCsv出力 = strCsv出力 + Strings.Format(ModSYOHN_Out_Main.FncEOSCD_Get(ModSYOHN_Out_Main.gintTenpo, Conversions.ToLong(drRow[0])), "#0") + ",";
-						}
-						if (fnc有効Flag判定2(intCol)) {
-							 // Values are added as they are, with no quoting, so a value that
-							 // contains a comma or a line break will shift the columns that
-							 // follow.
-							 strCsv出力 = strCsv出力 + drRow[intCol].ToString() + ",";
-						}
+			foreach (DataRow drRow in ModSYOHN_Out_Main.gDBTable.Rows) {
+				intPbarCount += 1;
+				ModSYOHN_Out_Main.gcntFP.mcntFPintPbar[1] = intPbarCount;
+				ModSYOHN_Out_Main.gcntFP.cntsubFP_Disp(6);
+				
+				strCsv出力 = "";
+				for (intCol = 0; intCol <= intColCount - 1; intCol++) {
+					if (intCol == 2 && (ModSYOHN_Out_Main.gintEOSCD == 1)) {
+						// The EOS code is looked up from the current store and the product
+						// code in column 0. It is put in before data column 2 so that it stays
+						// in line with the header.
+						strCsv出力 = strCsv出力 + Strings.Format(ModSYOHN_Out_Main.FncEOSCD_Get(ModSYOHN_Out_Main.gintTenpo, Conversions.ToLong(drRow[0])), "#0") + ",";
 					}
-					if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, true, strCsv出力) == true) {
-					} else {
-						Interaction.MsgBox("ＣＳＶ書込みでエラーが発生しました", MsgBoxStyle.OkOnly, null);
-						blnResult = false;
-						break;
+					if (fnc有効Flag判定2(intCol)) {
+						// Values are added as they are, with no quoting, so a value that
+						// contains a comma or a line break will shift the columns that
+						// follow.
+						strCsv出力 = strCsv出力 + drRow[intCol].ToString() + ",";
 					}
 				}
-			} finally {
+				if (ModSYOHN_Out_Main.gobjCommDB.pfcCSV_Write_Item(ModSYOHN_Out_Main.gstrPGMID, true, strCsv出力) != true) {
+					Interaction.MsgBox("ＣＳＶ書込みでエラーが発生しました", MsgBoxStyle.OkOnly, null);
+					blnResult = false;
+					break;
+				}
 			}
 			return blnResult;
 		}
@@ -980,10 +968,7 @@ namespace MVfrmSYOHN_Out
 					break;
 					
 			}
-			if (blnResult) {
-				return true;
-			}
-			return false;
+			return blnResult;
 		}
 	}
 }
